@@ -1,8 +1,6 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ToothControl;
-using System.Resources;
 
 namespace SetOfTeethControl
 {
