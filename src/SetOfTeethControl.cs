@@ -654,7 +654,7 @@ namespace SetOfTeethControl
         {
             // When read-only, the checkbox itself still toggles, but no teeth change.
             if (ReadOnly) return;
-                CheckedAllNL(cb_NL.Checked);
+            CheckedAllNL(cb_NL.Checked);
             // Clearing cb_TE raises cb_TE_CheckedChanged with false. That call only unchecks child
             // teeth, which CheckedAllNL has already cleared, so the adult selection survives.
             // CheckedAllNL must run first for this to hold.
@@ -666,7 +666,7 @@ namespace SetOfTeethControl
         private void cb_TE_CheckedChanged(object sender, EventArgs e)
         {
             if (ReadOnly) return;
-                CheckedAllTE(cb_TE.Checked);
+            CheckedAllTE(cb_TE.Checked);
             // Same order as in cb_NL_CheckedChanged. The nested cb_NL handler runs with false and
             // leaves the child teeth alone.
             if (cb_TE.Checked)
