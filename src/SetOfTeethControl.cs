@@ -53,44 +53,44 @@ namespace SetOfTeethControl
             // The code starts with "[;" so that every tooth code, including the first, sits
             // between two semicolons, which is the pattern SetSetOfTeethPosition searches for.
             // With nothing checked the result is "[;]".
-            string tooth = "[;";
-            ToothControl.ToothControl teeth = null;
+            string position = "[;";
+            ToothControl.ToothControl tooth = null;
             for (int i = 1; i <= 32; i++)
             {
 
                 // Lookup by name relies on the designer names NL_1..NL_32. The recursive search is
                 // needed because the teeth are children of gr_Adult, not of this control. If a
                 // name is missing, indexing [0] throws.
-                teeth = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
+                tooth = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
 
-                if (teeth.Checked)
+                if (tooth.Checked)
                 {
                     // NL_1..NL_8 map to "18" down to "11". For example, i = 3 gives 9 - 3 = 6, so
                     // the code is "16", which matches the label of NL_3.
                     if (i > 0 && i < 9)
                     {
                         int ind1 = (9 - i);
-                        tooth = tooth + "1" + ind1.ToString() + ";";
+                        position = position + "1" + ind1.ToString() + ";";
 
                     }
                     // NL_9..NL_16 map to "21" up to "28". For example, i = 12 gives "24".
                     if (i > 8 && i < 17)
                     {
                         int ind1 = (i - 8);
-                        tooth = tooth + "2" + ind1.ToString() + ";";
+                        position = position + "2" + ind1.ToString() + ";";
                     }
                     // NL_17..NL_24 map to "48" down to "41". For example, i = 20 gives 25 - 20 =
                     // 5, so the code is "45".
                     if (i > 16 && i < 25)
                     {
                         int ind1 = (25 - i);
-                        tooth = tooth + "4" + ind1.ToString() + ";";
+                        position = position + "4" + ind1.ToString() + ";";
                     }
                     // NL_25..NL_32 map to "31" up to "38". For example, i = 29 gives "35".
                     if (i > 24 && i < 33)
                     {
                         int ind1 = (i - 24);
-                        tooth = tooth + "3" + ind1.ToString() + ";";
+                        position = position + "3" + ind1.ToString() + ";";
                     }
                 }
             }
@@ -98,20 +98,20 @@ namespace SetOfTeethControl
             // always follows the loop order, not the order in which teeth were clicked.
             for (int i = 1; i <= 20; i++)
             {
-                teeth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
-                if (teeth.Checked)
+                tooth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
+                if (tooth.Checked)
                 {
                     // TE_1..TE_5 map to "55" down to "51". For example, i = 2 gives "54".
                     if (i > 0 && i < 6)
                     {
                         int ind1 = 6 - i;
-                        tooth = tooth + "5" + ind1.ToString() + ";";
+                        position = position + "5" + ind1.ToString() + ";";
                     }
                     // TE_6..TE_10 map to "61" up to "65".
                     if (i > 5 && i < 11)
                     {
                         int ind1 = i - 5;
-                        tooth = tooth + "6" + ind1.ToString() + ";";
+                        position = position + "6" + ind1.ToString() + ";";
                         
                     }
                     // TE_11..TE_15 map to "85" down to "81". For example, i = 13 gives 16 - 13 =
@@ -119,18 +119,18 @@ namespace SetOfTeethControl
                     if (i > 10 && i < 16)
                     {
                         int ind1 = 16 - i;
-                        tooth = tooth + "8" + ind1.ToString() + ";";
+                        position = position + "8" + ind1.ToString() + ";";
                     }
                     // TE_16..TE_20 map to "71" up to "75".
                     if (i > 15 && i < 21)
                     {
                         int ind1 = i - 15;
-                        tooth = tooth + "7" + ind1.ToString() + ";";
+                        position = position + "7" + ind1.ToString() + ";";
                     }
                 }
             }
-            tooth = tooth + "]";
-            return tooth;
+            position = position + "]";
+            return position;
         }
         private void bt_Children_Click(object sender, EventArgs e)
         {
@@ -172,11 +172,11 @@ namespace SetOfTeethControl
         {
             if (positionTooth != "")
             {
-                ToothControl.ToothControl teeth = null;
+                ToothControl.ToothControl tooth = null;
                 for (int i = 1; i <= 32; i++)
                 {
 
-                    teeth = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
+                    tooth = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
                     if (i > 0 && i < 9)
                     {
                         int ind1 = (9 - i);
@@ -185,69 +185,69 @@ namespace SetOfTeethControl
                         // boundary. The input must keep the ';' separators on both sides of each
                         // code.
                         if (CheckString(string.Concat(";1",ind1,";"), positionTooth))
-                            teeth.Checked = true;
+                            tooth.Checked = true;
                         else
-                            teeth.Checked = false;
+                            tooth.Checked = false;
                     }
                     if (i > 8 && i < 17)
                     {
                         int ind1 = (i - 8);
                         if (CheckString(";" + "2" + ind1 + ";", positionTooth))
-                            teeth.Checked = true;
+                            tooth.Checked = true;
                         else
-                            teeth.Checked = false;
+                            tooth.Checked = false;
                     }
                     if (i > 16 && i < 25)
                     {
                         int ind1 = (25 - i);
                         if (CheckString(";" + "4" + ind1 + ";", positionTooth))
-                            teeth.Checked = true;
+                            tooth.Checked = true;
                         else
-                            teeth.Checked = false;
+                            tooth.Checked = false;
                     }
                     if (i > 24 && i < 33)
                     {
                         int ind1 = (i - 24);
                         if (CheckString(";" + "3" + ind1 + ";", positionTooth))
-                            teeth.Checked = true;
+                            tooth.Checked = true;
                         else
-                            teeth.Checked = false;
+                            tooth.Checked = false;
                     }
                 }
                 for (int i = 1; i <= 20; i++)
                 {
-                    teeth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
+                    tooth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
                     if (i > 0 && i < 6)
                     {
                         int ind1 = 6 - i;
                         if (CheckString(";" + "5" + ind1 + ";", positionTooth))
-                            teeth.Checked = true;
+                            tooth.Checked = true;
                         else
-                            teeth.Checked = false;
+                            tooth.Checked = false;
                     }
                     if (i > 5 && i < 11)
                     {
                         int ind1 = i - 5;
                         if (CheckString(";" + "6" + ind1 + ";", positionTooth))
-                            teeth.Checked = true;
+                            tooth.Checked = true;
                         else
-                            teeth.Checked = false;
+                            tooth.Checked = false;
                     }
                     if (i > 10 && i < 16)
                     {
                         int ind1 = 16 - i;
                         if (CheckString(";" + "8" + ind1 + ";", positionTooth))
-                            teeth.Checked = true;
+                            tooth.Checked = true;
                         else
-                            teeth.Checked = false;
+                            tooth.Checked = false;
                     }
                     if (i > 15 && i < 21)
                     {
                         int ind1 = i - 15;
                         if (CheckString(";" + "7" + ind1 + ";", positionTooth))
-                            teeth.Checked = true;
+                            tooth.Checked = true;
                         else
-                            teeth.Checked = false;
+                            tooth.Checked = false;
                     }
                 }
 
@@ -562,19 +562,19 @@ namespace SetOfTeethControl
         /// </summary>
         private void SetReadOnly(bool readOnly)
         {
-            ToothControl.ToothControl teeth = null;
-            ToothControl.ToothControl teeth1 = null;
+            ToothControl.ToothControl childTooth = null;
+            ToothControl.ToothControl adultTooth = null;
             for (int i = 1; i <= 32; i++)
             {
 
                 if (i < 21)
                 {
-                    teeth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
-                    teeth.ReadOnly = readOnly;
+                    childTooth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
+                    childTooth.ReadOnly = readOnly;
                 }
 
-                teeth1 = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
-                teeth1.ReadOnly = readOnly;
+                adultTooth = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
+                adultTooth.ReadOnly = readOnly;
             }
         }
 
@@ -584,8 +584,8 @@ namespace SetOfTeethControl
         /// </summary>
         private void CheckedAllNL(bool state)
         {
-            ToothControl.ToothControl teeth = null;
-            ToothControl.ToothControl teeth1 = null;
+            ToothControl.ToothControl childTooth = null;
+            ToothControl.ToothControl adultTooth = null;
             for (int i = 1; i <= 32; i++)
             {
 
@@ -593,13 +593,13 @@ namespace SetOfTeethControl
                 {
                     if (state)
                     {
-                        teeth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
-                        teeth.Checked = false;
+                        childTooth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
+                        childTooth.Checked = false;
                     }
                 }
 
-                teeth1 = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
-                teeth1.Checked = state;
+                adultTooth = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
+                adultTooth.Checked = state;
 
             }
         }
@@ -609,20 +609,20 @@ namespace SetOfTeethControl
         /// </summary>
         public void ClearAllState(bool state)
         {
-            ToothControl.ToothControl teeth = null;
-            ToothControl.ToothControl teeth1 = null;
+            ToothControl.ToothControl childTooth = null;
+            ToothControl.ToothControl adultTooth = null;
             for (int i = 1; i <= 32; i++)
             {
 
                 if (i < 21)
                 {
-                    teeth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
-                    teeth.Checked = state;
+                    childTooth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
+                    childTooth.Checked = state;
                     
                 }
 
-                teeth1 = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
-                teeth1.Checked = state;
+                adultTooth = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
+                adultTooth.Checked = state;
 
             }
         }
@@ -632,21 +632,21 @@ namespace SetOfTeethControl
         /// </summary>
         private void CheckedAllTE(bool state)
         {
-            ToothControl.ToothControl teeth = null;
-            ToothControl.ToothControl teeth1 = null;
+            ToothControl.ToothControl childTooth = null;
+            ToothControl.ToothControl adultTooth = null;
             for (int i = 1; i <= 32; i++)
             {
 
                 if (i < 21)
                 {
-                    teeth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
-                    teeth.Checked = state;
+                    childTooth = this.Controls.Find("TE_" + i, true)[0] as ToothControl.ToothControl;
+                    childTooth.Checked = state;
                     
                 }
                 if (state)
                 {
-                    teeth1 = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
-                    teeth1.Checked = false;
+                    adultTooth = this.Controls.Find("NL_" + i, true)[0] as ToothControl.ToothControl;
+                    adultTooth.Checked = false;
                 }
             }
         }
